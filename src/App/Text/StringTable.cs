@@ -1,12 +1,10 @@
 namespace App.Text {
     using System.Text;
-    using System.Runtime.InteropServices;
 
     /// <summary>
     /// Holds the interface texts as one encoded byte block. Each public StringN accessor decodes
     /// its own slice the first time it is called and serves the cached string after that.
     /// </summary>
-    [StructLayout(LayoutKind.Auto, CharSet=CharSet.Auto)]
     internal class StringTable
     {
        /// <summary>
