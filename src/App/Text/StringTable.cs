@@ -117,11 +117,11 @@ namespace App.Text {
             146, 153, 147, 145, 145, 140, 162, 166, 173, 140, 187, 162};
           // The XOR key depends on the byte's position. Bytes cannot be reordered, and entries
           // cannot be edited in place, without re-encoding everything after the change.
-          for (int index = 0; (index < EncodedBytes.Length); index = (index + 1)) {
+          for (int index = 0; index < EncodedBytes.Length; index++) {
               // The cast keeps only the low 8 bits, so positions 256 apart share a key. For
               // example, index 256 is XORed with 170 exactly as index 0 is. The loop runs once;
               // running it again would restore the encoded bytes.
-              EncodedBytes[index] = ((byte)((EncodedBytes[index] ^ index) ^ 170));
+              EncodedBytes[index] = (byte)(EncodedBytes[index] ^ index ^ 170);
           }
        }
        
@@ -134,7 +134,7 @@ namespace App.Text {
        {
           // A length of zero yields a zero-length string. It is still non-null, so it is cached
           // like any other text.
-          string text = System.Text.Encoding.UTF8.GetString(EncodedBytes, offset, length);
+          string text = Encoding.UTF8.GetString(EncodedBytes, offset, length);
           // Two threads calling the same accessor at once may both decode it. Both store an equal
           // string, so the last write only replaces one copy with another.
           CachedStrings[slot] = text;
