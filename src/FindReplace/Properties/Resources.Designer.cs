@@ -1,6 +1,4 @@
 namespace FindReplace.Properties {
-    using System.Reflection;
-
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "15.0.0.0")]
